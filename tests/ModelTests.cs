@@ -83,11 +83,11 @@ namespace MingleBoxProject.Tests
             var job = new tblEmployement { empid = 1, empstatus = true, userid = 1, companyid = 1 };
             var feedback = new tblFeedback { fid = 1, feedback = "Good team", userid = 2, compid = 1 };
             var forum = new tblForum { forumid = 1, fque = "Remote work?", fans = "Yes", userid = 1, companyid = 1 };
-            var keys = new[] { (job.userid, job.companyid), (feedback.userid, feedback.compid), (forum.userid, forum.companyid) };
+            var keys = new (int? userid, int? companyid)[] { (job.userid, job.companyid), (feedback.userid, feedback.compid), (forum.userid, forum.companyid) };
     
             var joined = from k in keys
                          join u in users on k.userid equals u.uid
-                         join c in companies on k.Item2 equals c.compid
+                         join c in companies on k.companyid equals c.compid
                          select u.uname + "@" + c.compname;
             Assert.Equal(new[] { "Asha@Acme Soft", "Ravi@Acme Soft", "Asha@Acme Soft" }, joined);
             Assert.Equal("Ravi", users.Single(u => u.uid == exam.userid).uname);
